@@ -3,7 +3,7 @@ using System;
 namespace ConsoleApp1
 {
     /// <summary>
-    /// Names are used as they stand. The centre X and Y never enter any calculation; only R affects
+    /// The centre X and Y never enter any calculation; only R affects
     /// Terulet and Kerulet.
     /// </summary>
     public class Kor
