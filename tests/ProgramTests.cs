@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using ConsoleApp1;
 using Xunit;
 
 namespace ConsoleApp1.Tests
